@@ -10,7 +10,7 @@ namespace Calculadora
             Assert.Equal(12, new Numero("12").getNumero());
             Assert.Equal(0, new Numero("").getNumero());
             Assert.Equal(0, new Numero("doce").getNumero());
-            Assert.Equal(0, new Numero((string)null).getNumero());
+            Assert.Equal(0, new Numero(null).getNumero());
         }
 
         [Fact]
