@@ -35,8 +35,7 @@ namespace Calculadora
         }
         private void setNumero(string num)
         {
-            double res = ValidarNumero(num);
-            _numero = res;
+            _numero = ValidarNumero(num);
         }
 
         /// <summary>
